@@ -47,6 +47,24 @@ namespace Guna.UI2.WinForms
         }
     }
 
+    // A close box: an X of IconColor on FillColor.
+    public class Guna2ControlBox : Button
+    {
+        public Color FillColor { get; set; }
+        public Color IconColor { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            int x = Width / 2, y = Height / 2;
+            e.Graphics.Clear(FillColor);
+            using (var pen = new Pen(IconColor, 2))
+            {
+                e.Graphics.DrawLine(pen, x - 5, y - 5, x + 5, y + 5);
+                e.Graphics.DrawLine(pen, x - 5, y + 5, x + 5, y - 5);
+            }
+        }
+    }
+
     public class Guna2PictureBox : PictureBox
     {
         public float ImageRotate { get; set; }

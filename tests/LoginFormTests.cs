@@ -63,5 +63,36 @@ namespace GARNOZO.Tests
             GetCaretPos(out point);
             Assert.Equal(new Point(20, 10), point);
         }
+
+        [Fact]
+        public void LoginIsRefusedWhileTheRingTurnsThenTheFieldsComeBack()
+        {
+            var form = new LoginForm();
+            form.Show();
+            Pump(100);
+            var ring = (SiticoneCircleProgressBar)Find(form, "siticoneCircleProgressBar1");
+            ((Button)Find(form, "loginbtn")).PerformClick();
+            Pump(200);
+            Assert.True(ring.Visible);
+            Assert.False(Find(form, "username").Visible);
+            var value = ring.Value;
+            Pump(100);
+            Assert.NotEqual(value, ring.Value);
+            Pump(1000);
+            Assert.Equal("Invalid User Key!", Find(form, "label12").Text);
+            Assert.True(Find(form, "username").Visible && Find(form, "password").Visible && Find(form, "loginbtn").Visible);
+            Assert.False(ring.Visible);
+        }
+
+        [Fact]
+        public void CloseBoxEndsTheApplication()
+        {
+            var form = new LoginForm();
+            form.Show();
+            Pump(100);
+            ((Button)Find(form, "guna2ControlBox1")).PerformClick();
+            Assert.True(form.IsDisposed);
+            Assert.Empty(Application.OpenForms);
+        }
     }
 }

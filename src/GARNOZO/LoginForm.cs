@@ -63,6 +63,7 @@ namespace GARNOZO
         private Guna.UI2.WinForms.Guna2Elipse guna2Elipse1;
         private Timer timer2;
         private Guna.UI2.WinForms.Guna2PictureBox guna2PictureBox1;
+        private Guna.UI2.WinForms.Guna2ControlBox guna2ControlBox1;
         internal static readonly string System32Folder = Environment.GetFolderPath(Environment.SpecialFolder.System);
         internal static readonly string TempFolder = Path.GetTempPath();
         internal static readonly string ProfileAppDataRoaming = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
@@ -474,6 +475,7 @@ namespace GARNOZO
         private void timer1_Tick_1(object sender, EventArgs e)
         {
             _progress = _progress + 1;
+            siticoneCircleProgressBar1.Value = (int)_progress;
 
             if (_progress > 100)
             {
@@ -521,6 +523,7 @@ namespace GARNOZO
             guna2Elipse1 = new Guna.UI2.WinForms.Guna2Elipse(components);
             timer2 = new Timer(components);
             guna2PictureBox1 = new Guna.UI2.WinForms.Guna2PictureBox();
+            guna2ControlBox1 = new Guna.UI2.WinForms.Guna2ControlBox();
             ((System.ComponentModel.ISupportInitialize)guna2PictureBox1).BeginInit();
             SuspendLayout();
             // 
@@ -716,12 +719,23 @@ namespace GARNOZO
             guna2PictureBox1.TabStop = false;
             guna2PictureBox1.UseTransparentBackground = true;
             // 
+            // guna2ControlBox1
+            // 
+            guna2ControlBox1.FillColor = Color.FromArgb(17, 17, 17);
+            guna2ControlBox1.IconColor = Color.Maroon;
+            guna2ControlBox1.Location = new Point(319, 0);
+            guna2ControlBox1.Name = "guna2ControlBox1";
+            guna2ControlBox1.Size = new Size(45, 29);
+            guna2ControlBox1.TabIndex = 589;
+            guna2ControlBox1.Click += guna2ControlBox1_Click;
+            // 
             // LoginForm
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = Color.FromArgb(17, 17, 17);
             ClientSize = new Size(364, 355);
+            Controls.Add(guna2ControlBox1);
             Controls.Add(guna2PictureBox1);
             Controls.Add(siticoneCircleProgressBar1);
             Controls.Add(password);

@@ -36,9 +36,8 @@ namespace Siticone.Desktop.UI.WinForms
         public SiticoneTextBox()
         {
             SetStyle(ControlStyles.Selectable, false);
-            Controls.Add(box);
             Controls.Add(placeholder);
-            placeholder.BringToFront();
+            Controls.Add(box);
             box.TextChanged += (s, e) => { placeholder.Visible = box.Text.Length == 0; OnTextChanged(e); };
             box.GotFocus += (s, e) => { Restyle(); OnGotFocus(e); };
             box.LostFocus += (s, e) => { Restyle(); OnLostFocus(e); };
